@@ -14,6 +14,7 @@ namespace PellaNo.MenuConfig.View
         public OptionConfigView()
         {
             InitializeComponent();
+            this.DataContext = new OptionConfigViewModel();
         }
 
         private void msgConfig_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
